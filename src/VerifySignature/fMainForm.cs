@@ -279,8 +279,6 @@ namespace VerifySignature
             }
             else if (CmdLine.Length > 4)
             {
-                SetParamsFromList(CmdLine);
-
                 foreach (var sArg in CmdLine)
                 {
                     // "CLOSE" in any letter case anywhere among the arguments suppresses the
@@ -302,6 +300,11 @@ namespace VerifySignature
             if (iSigVerfahren != -1)
             {
                 cbSigVerfahren.SelectedIndex = iSigVerfahren;
+            }
+            // Values given on the command line fill the boxes after the locals above.
+            if (sPublicKeyFile == "")
+            {
+                SetParamsFromList(CmdLine);
             }
 
             // A result of -1 (exception) counts as failure here.
@@ -494,7 +497,7 @@ namespace VerifySignature
             String sFile   = _sOutFile;
             if (sFile == "")
             {
-                sFile = System.Diagnostics.Process.GetCurrentProcess().MainModule.FileName;
+                sFile = AppUtils.ParamStr(0);
                 sFile = Path.ChangeExtension(sFile, "out");
             }
             bool   bExist = File.Exists(sFile);
