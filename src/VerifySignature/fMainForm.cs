@@ -434,11 +434,11 @@ namespace VerifySignature
                     {
                         // The finally block still runs on these early returns, so every call logs
                         // a line and updates the result label.
-                        return Convert.ToInt32(false);
+                        return iResult = Convert.ToInt32(false);
                     }
                     if (sSignatur_S.Length != 48)
                     {
-                        return Convert.ToInt32(false);
+                        return iResult = Convert.ToInt32(false);
                     }
                 }
 
