@@ -233,14 +233,14 @@ namespace VerifySignature
 
                 // Only the last line is used, so earlier lines in the file are ignored. Its tab
                 // fields are: an index that must start with a digit, Px, Py, r, s, message and an
-                // optional method 0/1.
-                sLine       = lines.Last();
+                // optional method 0/1. An empty file or last line leaves every value empty.
+                sLine       = lines.LastOrDefault() ?? "";
                 sPublicKeys = sLine.Split('\t');
 
                 if (sPublicKeys.Length > 0)
                 {
                     int iIndex;
-                    if (Int32.TryParse(sLine[0].ToString(), out iIndex))
+                    if ((sLine != "") && Int32.TryParse(sLine[0].ToString(), out iIndex))
                     {
                         if (sPublicKeys.Length > 1)
                         {
