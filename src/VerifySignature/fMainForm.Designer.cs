@@ -30,9 +30,9 @@ namespace VerifySignature
             this.label1 = new System.Windows.Forms.Label();
             this.splitter1 = new System.Windows.Forms.Splitter();
             this.gbSignatur = new System.Windows.Forms.GroupBox();
-            this.pblSigS = new System.Windows.Forms.Panel();
+            this.pnlSigS = new System.Windows.Forms.Panel();
             this.label2 = new System.Windows.Forms.Label();
-            this.pblSigR = new System.Windows.Forms.Panel();
+            this.pnlSigR = new System.Windows.Forms.Panel();
             this.label3 = new System.Windows.Forms.Label();
             this.splitter2 = new System.Windows.Forms.Splitter();
             this.gbMessage = new System.Windows.Forms.GroupBox();
@@ -40,7 +40,7 @@ namespace VerifySignature
             this.panel1 = new System.Windows.Forms.Panel();
             this.lResult = new System.Windows.Forms.Label();
             this.splitter3 = new System.Windows.Forms.Splitter();
-            this.button1 = new System.Windows.Forms.Button();
+            this.btnVerify = new System.Windows.Forms.Button();
             this.btnCRCInfo = new System.Windows.Forms.Button();
             this.iListIcons = new System.Windows.Forms.ImageList(this.components);
             this.panel3 = new System.Windows.Forms.Panel();
@@ -55,8 +55,8 @@ namespace VerifySignature
             this.gbPublicKeys.SuspendLayout();
             this.pnlPy.SuspendLayout();
             this.gbSignatur.SuspendLayout();
-            this.pblSigS.SuspendLayout();
-            this.pblSigR.SuspendLayout();
+            this.pnlSigS.SuspendLayout();
+            this.pnlSigR.SuspendLayout();
             this.gbMessage.SuspendLayout();
             this.panel2.SuspendLayout();
             this.panel1.SuspendLayout();
@@ -184,8 +184,8 @@ namespace VerifySignature
             // gbSignatur
             // 
             this.gbSignatur.AutoSize = true;
-            this.gbSignatur.Controls.Add(this.pblSigS);
-            this.gbSignatur.Controls.Add(this.pblSigR);
+            this.gbSignatur.Controls.Add(this.pnlSigS);
+            this.gbSignatur.Controls.Add(this.pnlSigR);
             this.gbSignatur.Dock = System.Windows.Forms.DockStyle.Top;
             this.gbSignatur.Font = new System.Drawing.Font("Arial", 9.75F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.gbSignatur.Location = new System.Drawing.Point(0, 176);
@@ -196,17 +196,17 @@ namespace VerifySignature
             this.gbSignatur.TabStop = false;
             this.gbSignatur.Text = "Signatur";
             // 
-            // pblSigS
+            // pnlSigS
             // 
-            this.pblSigS.Controls.Add(this.tbSigS);
-            this.pblSigS.Controls.Add(this.label2);
-            this.pblSigS.Dock = System.Windows.Forms.DockStyle.Top;
-            this.pblSigS.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.pblSigS.Location = new System.Drawing.Point(10, 57);
-            this.pblSigS.Name = "pblSigS";
-            this.pblSigS.Padding = new System.Windows.Forms.Padding(5);
-            this.pblSigS.Size = new System.Drawing.Size(544, 32);
-            this.pblSigS.TabIndex = 2;
+            this.pnlSigS.Controls.Add(this.tbSigS);
+            this.pnlSigS.Controls.Add(this.label2);
+            this.pnlSigS.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnlSigS.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.pnlSigS.Location = new System.Drawing.Point(10, 57);
+            this.pnlSigS.Name = "pnlSigS";
+            this.pnlSigS.Padding = new System.Windows.Forms.Padding(5);
+            this.pnlSigS.Size = new System.Drawing.Size(544, 32);
+            this.pnlSigS.TabIndex = 2;
             // 
             // label2
             // 
@@ -218,17 +218,17 @@ namespace VerifySignature
             this.label2.Text = "Signatur 's':";
             this.label2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // pblSigR
+            // pnlSigR
             // 
-            this.pblSigR.Controls.Add(this.tbSigR);
-            this.pblSigR.Controls.Add(this.label3);
-            this.pblSigR.Dock = System.Windows.Forms.DockStyle.Top;
-            this.pblSigR.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.pblSigR.Location = new System.Drawing.Point(10, 25);
-            this.pblSigR.Name = "pblSigR";
-            this.pblSigR.Padding = new System.Windows.Forms.Padding(5);
-            this.pblSigR.Size = new System.Drawing.Size(544, 32);
-            this.pblSigR.TabIndex = 1;
+            this.pnlSigR.Controls.Add(this.tbSigR);
+            this.pnlSigR.Controls.Add(this.label3);
+            this.pnlSigR.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnlSigR.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.pnlSigR.Location = new System.Drawing.Point(10, 25);
+            this.pnlSigR.Name = "pnlSigR";
+            this.pnlSigR.Padding = new System.Windows.Forms.Padding(5);
+            this.pnlSigR.Size = new System.Drawing.Size(544, 32);
+            this.pnlSigR.TabIndex = 1;
             // 
             // label3
             // 
@@ -278,7 +278,7 @@ namespace VerifySignature
             // 
             this.panel1.Controls.Add(this.lResult);
             this.panel1.Controls.Add(this.splitter3);
-            this.panel1.Controls.Add(this.button1);
+            this.panel1.Controls.Add(this.btnVerify);
             this.panel1.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panel1.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.panel1.Location = new System.Drawing.Point(10, 489);
@@ -308,15 +308,15 @@ namespace VerifySignature
             this.splitter3.TabIndex = 6;
             this.splitter3.TabStop = false;
             // 
-            // button1
+            // btnVerify
             // 
-            this.button1.Dock = System.Windows.Forms.DockStyle.Right;
-            this.button1.Location = new System.Drawing.Point(399, 5);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(150, 32);
-            this.button1.TabIndex = 2;
-            this.button1.Text = "Verifizieren";
-            this.button1.UseVisualStyleBackColor = true;
+            this.btnVerify.Dock = System.Windows.Forms.DockStyle.Right;
+            this.btnVerify.Location = new System.Drawing.Point(399, 5);
+            this.btnVerify.Name = "btnVerify";
+            this.btnVerify.Size = new System.Drawing.Size(150, 32);
+            this.btnVerify.TabIndex = 2;
+            this.btnVerify.Text = "Verifizieren";
+            this.btnVerify.UseVisualStyleBackColor = true;
             // 
             // btnCRCInfo
             // 
@@ -461,10 +461,10 @@ namespace VerifySignature
             this.pnlPy.ResumeLayout(false);
             this.pnlPy.PerformLayout();
             this.gbSignatur.ResumeLayout(false);
-            this.pblSigS.ResumeLayout(false);
-            this.pblSigS.PerformLayout();
-            this.pblSigR.ResumeLayout(false);
-            this.pblSigR.PerformLayout();
+            this.pnlSigS.ResumeLayout(false);
+            this.pnlSigS.PerformLayout();
+            this.pnlSigR.ResumeLayout(false);
+            this.pnlSigR.PerformLayout();
             this.gbMessage.ResumeLayout(false);
             this.panel2.ResumeLayout(false);
             this.panel2.PerformLayout();
@@ -485,10 +485,10 @@ namespace VerifySignature
         private System.Windows.Forms.GroupBox gbPublicKeys;
         private System.Windows.Forms.Splitter splitter1;
         private System.Windows.Forms.GroupBox gbSignatur;
-        private System.Windows.Forms.Panel pblSigS;
+        private System.Windows.Forms.Panel pnlSigS;
         private System.Windows.Forms.TextBox tbSigS;
         private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.Panel pblSigR;
+        private System.Windows.Forms.Panel pnlSigR;
         private System.Windows.Forms.TextBox tbSigR;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Splitter splitter2;
@@ -497,7 +497,7 @@ namespace VerifySignature
         private System.Windows.Forms.TextBox tbMessage;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Label lResult;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button btnVerify;
         private System.Windows.Forms.Splitter splitter3;
         private System.Windows.Forms.Button btnCRCInfo;
         private System.Windows.Forms.Panel panel3;

@@ -38,7 +38,7 @@ namespace VerifySignature
             this.Load       += (sender, e) => { InitThis(); };
             this.Shown      += FormShown;
 
-            button1.Click   += StartVerification;
+            btnVerify.Click   += StartVerification;
 
             lResult.DoubleClick += GetDataFromCopyPaste;
 

@@ -53,7 +53,7 @@ namespace VerifySignature.Tests
             Find<TextBox>(form, "tbSigS").Text = v[3];
             Find<TextBox>(form, "tbMessage").Text = v[4];
             Find<ComboBox>(form, "cbSigVerfahren").SelectedIndex = iMethod;
-            Find<Button>(form, "button1").PerformClick();
+            Find<Button>(form, "btnVerify").PerformClick();
             return Find<Label>(form, "lResult").Text;
         }
 
