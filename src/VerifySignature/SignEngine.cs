@@ -20,10 +20,10 @@ namespace VerifySignature
     {
         private static FpCurve GetECCurve_DSfG()
         {
-            BigInteger P = new Org.BouncyCastle.Math.BigInteger(1, Hex.Decode("FFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFEFFFFFFFFFFFFFFFF"));
-            BigInteger a = new Org.BouncyCastle.Math.BigInteger(1, Hex.Decode("FFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFEFFFFFFFFFFFFFFFC"));
-            BigInteger b = new Org.BouncyCastle.Math.BigInteger(1, Hex.Decode("64210519E59C80E70FA7E9AB72243049FEB8DEECC146B9B1"));
-            BigInteger N = new Org.BouncyCastle.Math.BigInteger(1, Hex.Decode("FFFFFFFFFFFFFFFFFFFFFFFF99DEF836146BC9B1B4D22831"));
+            BigInteger P = new BigInteger(1, Hex.Decode("FFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFEFFFFFFFFFFFFFFFF"));
+            BigInteger a = new BigInteger(1, Hex.Decode("FFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFEFFFFFFFFFFFFFFFC"));
+            BigInteger b = new BigInteger(1, Hex.Decode("64210519E59C80E70FA7E9AB72243049FEB8DEECC146B9B1"));
+            BigInteger N = new BigInteger(1, Hex.Decode("FFFFFFFFFFFFFFFFFFFFFFFF99DEF836146BC9B1B4D22831"));
             BigInteger Cofactor = BigInteger.One;
             return new FpCurve(P, a, b, N, Cofactor);
         }
@@ -50,17 +50,14 @@ namespace VerifySignature
 
         private static ECPublicKeyParameters GetPubKeyParams(string sPx, string sPy)
         {
-            string strPx = sPx;
-            string strPy = sPy;
             // Each coordinate must be 48 hex digits for P-192; other lengths make DecodePoint
             // throw, which the caller turns into false.
-            byte[] pointInBytes = Hex.Decode("04" + strPx + strPy);
+            byte[] pointInBytes = Hex.Decode("04" + sPx + sPy);
 
-            var curve = CreateParameters_p192r1();
-            ECPoint point = curve.Curve.DecodePoint(pointInBytes);
-            ECDomainParameters domainParameters = new ECDomainParameters(curve.Curve, curve.G, curve.N, curve.H, curve.GetSeed());
-            ECPublicKeyParameters pubKeyParameters = new ECPublicKeyParameters("ECDSA", point, domainParameters);
-            return pubKeyParameters;
+            var parameters = CreateParameters_p192r1();
+            ECPoint point = parameters.Curve.DecodePoint(pointInBytes);
+            ECDomainParameters domainParameters = new ECDomainParameters(parameters.Curve, parameters.G, parameters.N, parameters.H, parameters.GetSeed());
+            return new ECPublicKeyParameters("ECDSA", point, domainParameters);
         }
 
         /// <summary>
@@ -95,8 +92,7 @@ namespace VerifySignature
         {
             ECDsaSigner signer = new ECDsaSigner();
             signer.Init(false, pubKey);
-            bool retVal = signer.VerifySignature(message, r, s);
-            return retVal;
+            return signer.VerifySignature(message, r, s);
         }
 
         /// <summary>

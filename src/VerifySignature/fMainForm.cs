@@ -525,9 +525,7 @@ namespace VerifySignature
 
         private String FilterSonderzeichen(String sMsg)
         {
-            String sResult = "";
-
-            sResult = sMsg;
+            String sResult = sMsg;
 
             if (chkbFilterChars.Checked)
             {
